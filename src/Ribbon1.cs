@@ -429,6 +429,18 @@ namespace Xcelerator
         }
 
         /// <summary>
+        /// Hooks the three application events above, so the ribbon follows the active workbook and
+        /// sheet. Ribbon1_Load calls it once the macro add-ins are connected.
+        /// </summary>
+        void ApplyGlobalEventHandlers()
+        {
+            Excel.Application thisApplication = Globals.ThisAddIn.Application;
+            thisApplication.WorkbookActivate += new Excel.AppEvents_WorkbookActivateEventHandler(WorkbookActivate);
+            thisApplication.SheetActivate += new Excel.AppEvents_SheetActivateEventHandler(BookChange);
+            thisApplication.WorkbookBeforeClose += new Excel.AppEvents_WorkbookBeforeCloseEventHandler(BeforeBookClose);
+        }
+
+        /// <summary>
         /// Typical handler: run one macro by name with all 30 optional arguments missing, ignore
         /// any exception, then turn ScreenUpdating back on. thisSheet is captured but not passed to
         /// the macro. Runs SampleUnformatted from the Options menu.
