@@ -2231,9 +2231,12 @@ namespace Xcelerator
             thisApplication.ScreenUpdating = true;
         }
 
+        /// <summary>
+        /// Leaves the box's state for the macros under SetRightClick: "1" when ticked, "0" when not.
+        /// </summary>
         private void SetRightClick_Click(object sender, RibbonControlEventArgs e)
         {
-            
+            RegistryUtils.WriteRegKey("SetRightClick", SetRightClick.Checked ? "1" : "0");
         }
     }
 }

@@ -110,6 +110,16 @@ namespace Xcelerator.Tests
             AssertRuns(control, macro, false);
         }
 
+        [Fact]
+        public void FullRightClickLeavesItsStateForTheMacros()
+        {
+            ribbon = StartOnSample();
+            Click("SetRightClick");
+            Assert.Equal("1", RegistryUtils.ReadRegKey("SetRightClick"));
+            Click("SetRightClick");
+            Assert.Equal("0", RegistryUtils.ReadRegKey("SetRightClick"));
+        }
+
         [Theory]
         [InlineData("Pivot", "CreatePivotTableRibbon", false)]
         [InlineData("PivotAll", "ShowHideColumns", false)]
