@@ -7,7 +7,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Xcelerator
 {
-    public partial class ThisAddIn
+    public class ThisAddIn
     {
         public ThisAddIn(Excel.Application application)
         {

@@ -43,29 +43,22 @@ namespace Xcelerator.Tests
         }
 
         [Theory]
-        [InlineData(true)]
-        [InlineData(false)]
-        public void LoadConnectsTheAddInsAndHooksExcelsEvents(bool alreadyOpen)
+        [InlineData(true, false)]
+        [InlineData(false, true)]
+        [InlineData(false, false)]
+        public void LoadConnectsTheAddInsAndHooksExcelsEvents(bool alreadyOpen, bool inStartUpExcel)
         {
-            Install.Main(new[] { "Installfolder=C:\\Xcelerator", "Status=Registered", "StartUpExcel=" + (alreadyOpen ? "C:\\Nowhere" : Folder) });
+            Install.Main(new[] { "Installfolder=C:\\Xcelerator", "Status=Registered", "StartUpExcel=" + (inStartUpExcel ? Folder : Path.GetTempPath()) });
             if (alreadyOpen)
             {
                 Application.Workbooks.Open(Path.Combine(Folder, "DPPICONVERT.xla"));
             }
             Ribbon1 ribbon = Start();
-            Assert.Equal("Status: Registered", ribbon.Status.Label);
+            // Found by their test macro, or opened from StartUpExcel; where neither works, nothing is hooked.
+            bool connected = alreadyOpen || inStartUpExcel;
+            Assert.Equal(connected ? "Status: Registered" : "Status:", ribbon.Status.Label);
             Application.Workbooks.Open(Path.Combine(Folder, "Sample.xlsx"));
-            Assert.True(ribbon.SaveTemplate.Enabled);
-        }
-
-        [Fact]
-        public void LoadWithoutTheAddInsHooksNothing()
-        {
-            Install.Main(new[] { "Installfolder=C:\\Xcelerator", "Status=Registered", "StartUpExcel=" + Path.GetTempPath() });
-            Ribbon1 ribbon = Start();
-            Assert.Equal("Status:", ribbon.Status.Label);
-            Application.Workbooks.Open(Path.Combine(Folder, "Sample.xlsx"));
-            Assert.False(ribbon.SaveTemplate.Enabled);
+            Assert.Equal(connected, ribbon.SaveTemplate.Enabled);
         }
 
         [Fact]

@@ -241,8 +241,6 @@ namespace Microsoft.Office.Interop.Excel
     {
         internal readonly List<Worksheet> List = new List<Worksheet>();
 
-        public int Count => List.Count;
-
         /// <summary>
         /// A sheet by its name, whatever the case, or by its 1-based index.
         /// </summary>
@@ -276,7 +274,7 @@ namespace Microsoft.Office.Interop.Excel
             Name = name;
         }
 
-        public string Name { get; set; }
+        public string Name { get; }
         public Names Names { get; } = new Names();
         public Range Cells => new Range(this, 1, 1, MaxRows, MaxColumns, Range.Unit.Cells);
         public Range Rows => new Range(this, 1, 1, MaxRows, MaxColumns, Range.Unit.Rows);
