@@ -188,6 +188,11 @@ namespace Xcelerator
         {
             Excel.Application thisApplication = Globals.ThisAddIn.Application;
             Excel.Worksheet thisSheet = thisApplication.ActiveSheet as Excel.Worksheet;
+            // A chart sheet has no used range to read.
+            if (thisSheet == null)
+            {
+                return;
+            }
 
             // SheetChange reads the active sheet itself, so the object passed here only satisfies
             // its parameter.
@@ -304,9 +309,13 @@ namespace Xcelerator
         void SheetChange(object ws1)
         {
             Excel.Application thisApplication = Globals.ThisAddIn.Application;
-            // Requires the active sheet to be a Worksheet: for a chart sheet the as-cast gives
-            // null and reading Name throws, which no catch here handles.
+            // A chart sheet is no Worksheet: the as-cast gives null and the ribbon is left as it
+            // was.
             Excel.Worksheet thisSheet = thisApplication.ActiveSheet as Excel.Worksheet;
+            if (thisSheet == null)
+            {
+                return;
+            }
             bool FW = false;
             bool FD = false;
             bool Damn = false;

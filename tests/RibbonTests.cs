@@ -88,6 +88,22 @@ namespace Xcelerator.Tests
         }
 
         [Fact]
+        public void AChartSheetLeavesTheRibbonAsItWas()
+        {
+            Ribbon1 ribbon = StartOnSample();
+            Excel.Workbook sample = Application.ActiveWorkbook;
+            // The chart sheet's activation, a refreshing button and its workbook's activation each reach SheetChange.
+            sample.Charts.Add();
+            Application.ScreenUpdating = false;
+            ribbon.Subtotal.PerformClick();
+            Assert.True(Application.ScreenUpdating);
+            Assert.True(ribbon.SaveTemplate.Enabled && ribbon.SubtotalGroup.Visible);
+            Application.Workbooks.Add();
+            sample.Activate();
+            Assert.False(ribbon.SaveTemplate.Enabled);
+        }
+
+        [Fact]
         public void LevelMenusFollowTheOutlineDepth()
         {
             Ribbon1 ribbon = StartOnSample();

@@ -4,7 +4,8 @@
  * add-in, the example host and the tests call, and does their work on what it is given: .xla files
  * are add-ins listing their macro names one a line (lines starting with ' are comments), Run looks a
  * macro up among them and prints "Addin.xla!Macro" instead of running VBA, and .xlsx files are read
- * with DocumentFormat.OpenXml (sheets, cells in use, row outline levels, sheet-level names).
+ * with DocumentFormat.OpenXml (sheets, cells in use, row outline levels, sheet-level names). A chart
+ * sheet, added by Charts.Add, holds nothing.
  */
 using System;
 using System.Collections.Generic;
@@ -73,7 +74,7 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
 
-        internal void SheetActivated(Worksheet sheet)
+        internal void SheetActivated(object sheet)
         {
             if (EnableEvents)
             {
@@ -169,7 +170,13 @@ namespace Microsoft.Office.Interop.Excel
 
         public string Name { get; }
         public Sheets Worksheets { get; } = new Sheets();
+        public Charts Charts => new Charts(this);
         public object ActiveSheet { get; internal set; }
+
+        public void Activate()
+        {
+            Application.Activated(this);
+        }
 
         /// <summary>
         /// Raises WorkbookBeforeClose and closes unless a handler set Cancel.
@@ -258,6 +265,31 @@ namespace Microsoft.Office.Interop.Excel
                 return sheet;
             }
         }
+    }
+
+    public class Charts
+    {
+        readonly Workbook workbook;
+
+        internal Charts(Workbook workbook)
+        {
+            this.workbook = workbook;
+        }
+
+        /// <summary>
+        /// A new chart sheet, made active.
+        /// </summary>
+        public Chart Add([Optional] object Before, [Optional] object After, [Optional] object Count)
+        {
+            Chart chart = new Chart();
+            workbook.ActiveSheet = chart;
+            workbook.Application.SheetActivated(chart);
+            return chart;
+        }
+    }
+
+    public class Chart
+    {
     }
 
     public class Worksheet
