@@ -23,13 +23,13 @@ namespace Xcelerator
         /// </summary>
         public static string ReadRegKey(string name)
         {
-            return ReadRegKy("", name);
+            return ReadRegKey("", name);
         }
 
         /// <summary>
         /// The named value under the key's subkey ("" for the key itself); null when it isn't there.
         /// </summary>
-        public static string ReadRegKy(string subkey, string name)
+        public static string ReadRegKey(string subkey, string name)
         {
             using (RegistryKey key = root.OpenSubKey(subkey == "" ? KeyName : KeyName + "\\" + subkey))
             {

@@ -1014,7 +1014,7 @@ namespace Xcelerator
             this.LevelAbove3.Name = "LevelAbove3";
             this.LevelAbove3.ShowImage = true;
             this.LevelAbove3.Visible = false;
-            this.LevelAbove3.Click += new System.EventHandler<Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs>(this.levelAbove3_Click);
+            this.LevelAbove3.Click += new System.EventHandler<Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs>(this.LevelAbove3_Click);
             // 
             // LevelAbove4
             // 
@@ -1084,7 +1084,7 @@ namespace Xcelerator
             this.SubtotalChart.Name = "SubtotalChart";
             this.SubtotalChart.OfficeImageId = "ChartChangeType";
             this.SubtotalChart.ShowImage = true;
-            this.SubtotalChart.Click += new System.EventHandler<Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs>(this.button2_Click);
+            this.SubtotalChart.Click += new System.EventHandler<Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs>(this.SubtotalChart_Click);
             // 
             // GrandTotalChart
             // 

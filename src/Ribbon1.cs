@@ -118,7 +118,7 @@ namespace Xcelerator
             thisApplication.ScreenUpdating = true;
             // Reads value StartUpExcel with an empty first argument; the result is the folder that
             // both add-in paths are built from.
-            string sp = RegistryUtils.ReadRegKy("", "StartUpExcel");
+            string sp = RegistryUtils.ReadRegKey("", "StartUpExcel");
             // For XLA "DPPICONVERT" this yields the folder value followed by "\DPPICONVERT.xla".
             // An empty folder value gives a path starting with a backslash.
             StartXLA = sp + "\\" + XLA + ".xla";
@@ -996,10 +996,9 @@ namespace Xcelerator
         }
 
         /// <summary>
-        /// Wired to LevelAbove3 in the designer despite its lower-case name. Caption gets that
-        /// button's label, built from level4, then "10" goes to RunLevelAbove.
+        /// Caption gets LevelAbove3's label, built from level4, then "10" goes to RunLevelAbove.
         /// </summary>
-        private void levelAbove3_Click(object sender, RibbonControlEventArgs e)
+        private void LevelAbove3_Click(object sender, RibbonControlEventArgs e)
         {
             RegistryUtils.WriteRegKey("Caption", LevelAbove3.Label);
             RunLevelAbove("10", 3);
@@ -1187,10 +1186,10 @@ namespace Xcelerator
         }
 
         /// <summary>
-        /// Despite the name, this is the Click handler of SubtotalChart; the hidden button2 in the
-        /// pivot menu has no handler. Runs CreateSubtotalChart and then refreshes.
+        /// Runs CreateSubtotalChart and then refreshes; the hidden button2 in the pivot menu has no
+        /// handler.
         /// </summary>
-        private void button2_Click(object sender, RibbonControlEventArgs e)
+        private void SubtotalChart_Click(object sender, RibbonControlEventArgs e)
         {
             Excel.Application thisApplication = Globals.ThisAddIn.Application;
             object missing = Type.Missing;
