@@ -6,7 +6,7 @@ using Xunit;
 namespace Xcelerator.Tests
 {
     /// <summary>
-    /// The ribbon's controls (jobs 5 to 13), each clicked as Office clicks it on the sample's data sheet.
+    /// The ribbon's controls, each clicked as Office clicks it on the sample's data sheet.
     /// </summary>
     public class ButtonTests : AddInTest
     {

@@ -5,7 +5,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 namespace Xcelerator.Tests
 {
     /// <summary>
-    /// The start, the load and the ribbon following the active sheet (jobs 1 to 4).
+    /// The start, the load and the ribbon following the active sheet.
     /// </summary>
     public class RibbonTests : AddInTest
     {
