@@ -218,10 +218,6 @@ namespace Xcelerator
         /// </summary>
         void SetLevelsSubtotals(int n, bool enabled)
         {
-            Excel.Application thisApplication = Globals.ThisAddIn.Application;
-            // FW is fetched but the method works only from n and enabled.
-            Excel.Worksheet FW = thisApplication.ActiveSheet as Excel.Worksheet;
-
             // Disabling first means both early-return cases leave the menus disabled rather than
             // keeping a previous sheet's state.
             this.LevelsandAbove.Enabled = false;
@@ -281,20 +277,20 @@ namespace Xcelerator
             // no try, so a failed read propagates to the caller.
             for (int i = 2; i <= n-2; i++)
             {
-                string ff = "level" + i;
+                string LevelValueName = "level" + i;
                 switch (i)
                 {
                     case (2):
                         this.LevelAbove1.Visible = true;
-                        this.LevelAbove1.Label = RegistryUtils.ReadRegKey(ff) + " and Above";
+                        this.LevelAbove1.Label = RegistryUtils.ReadRegKey(LevelValueName) + " and Above";
                         break;
                     case (3):
                         this.LevelAbove2.Visible = true;
-                        this.LevelAbove2.Label = RegistryUtils.ReadRegKey(ff) + " and Above";
+                        this.LevelAbove2.Label = RegistryUtils.ReadRegKey(LevelValueName) + " and Above";
                         break;
                     case (4):
                         this.LevelAbove3.Visible = true;
-                        this.LevelAbove3.Label = RegistryUtils.ReadRegKey(ff) + " and Above";
+                        this.LevelAbove3.Label = RegistryUtils.ReadRegKey(LevelValueName) + " and Above";
                         break;
                 }
             }
@@ -303,8 +299,8 @@ namespace Xcelerator
         /// <summary>
         /// Recomputes the whole tab from the active sheet. FW is set when the sheet's FormattedData
         /// variable is "1", FD when the sheet named FormattedData has that variable set to "1".
-        /// Damn is set when FW holds and the outline is deeper than 1. These three flags then drive
-        /// the visibility and enablement below. The ws1 argument is not read.
+        /// HasSubtotals is set when FW holds and the outline is deeper than 1. These three flags then
+        /// drive the visibility and enablement below. The ws1 argument is not read.
         /// </summary>
         void SheetChange(object ws1)
         {
@@ -318,13 +314,13 @@ namespace Xcelerator
             }
             bool FW = false;
             bool FD = false;
-            bool Damn = false;
+            bool HasSubtotals = false;
 
             string SheetName = thisSheet.Name;
             // ExcelHelper.getVarSheet is called with the active sheet's name and "FormattedData";
             // only the exact string "1" turns FW on.
-            string ss = ExcelHelper.getVarSheet(SheetName, "FormattedData");
-            if (ss == "1")
+            string SheetVariable = ExcelHelper.getVarSheet(SheetName, "FormattedData");
+            if (SheetVariable == "1")
             {
                 FW = true;
             }
@@ -338,17 +334,17 @@ namespace Xcelerator
             {
                 FD = true;
             }
-            // ss is reused and now holds the sheet's TotalLevels variable, which decides only
-            // whether the Off button is enabled.
-            ss = ExcelHelper.getVarSheet(SheetName, "TotalLevels");
-            // The outline depth feeds both the level menus and the Damn flag below.
+            // SheetVariable is reused and now holds the sheet's TotalLevels variable, which decides
+            // only whether the Off button is enabled.
+            SheetVariable = ExcelHelper.getVarSheet(SheetName, "TotalLevels");
+            // The outline depth feeds both the level menus and the HasSubtotals flag below.
             int OutLineLevels = ExcelHelper.GetOutLineLevel(2);
             // The level menus are gated by FD, not FW, so they can be filled on a sheet that is
             // not itself marked as formatted.
             SetLevelsSubtotals(OutLineLevels, FD);
             // Off is enabled unless TotalLevels is exactly "1"; an empty or missing value also
             // enables it.
-            if (ss != "1")
+            if (SheetVariable != "1")
             {
                 this.Off.Enabled = true;
             }
@@ -361,7 +357,7 @@ namespace Xcelerator
             // read "On" and leaves those actions disabled.
             if (OutLineLevels > 1 && FW != false)
             {
-                Damn = true;
+                HasSubtotals = true;
                 this.Off.Label = "Off";
                 this.Off.OfficeImageId = "PersonaStatusBusy";
             }
@@ -408,11 +404,11 @@ namespace Xcelerator
             this.featuresgroup.Visible = FW;
             this.SubtotalGroup.Visible = FW;
             // The four subtotal actions need an existing outline on a formatted sheet, so they
-            // follow Damn.
-            this.SubtotalDelete.Enabled = Damn;
-            this.DrillOnOff.Enabled = Damn;
-            this.SubtotalChart.Enabled = Damn;
-            this.GrandTotalChart.Enabled = Damn;
+            // follow HasSubtotals.
+            this.SubtotalDelete.Enabled = HasSubtotals;
+            this.DrillOnOff.Enabled = HasSubtotals;
+            this.SubtotalChart.Enabled = HasSubtotals;
+            this.GrandTotalChart.Enabled = HasSubtotals;
             this.ArrowDown.Enabled = FD;
             this.ArrowUp.Enabled = FD;
             this.FilterClear.Enabled = FD;
@@ -852,8 +848,8 @@ namespace Xcelerator
         }
 
         /// <summary>
-        /// Runs SubtotalRun1a from the Remove button, which SheetChange enables only when Damn is
-        /// true; the refresh afterwards recomputes Damn.
+        /// Runs SubtotalRun1a from the Remove button, which SheetChange enables only when
+        /// HasSubtotals is true; the refresh afterwards recomputes HasSubtotals.
         /// </summary>
         private void SubtotalDelete_Click(object sender, RibbonControlEventArgs e)
         {
@@ -1160,8 +1156,8 @@ namespace Xcelerator
         }
 
         /// <summary>
-        /// Runs SubtotalDrillToggle and refreshes. The button is enabled only while Damn is true,
-        /// meaning a formatted sheet with outline depth above 1.
+        /// Runs SubtotalDrillToggle and refreshes. The button is enabled only while HasSubtotals is
+        /// true, meaning a formatted sheet with outline depth above 1.
         /// </summary>
         private void DrillOnOff_Click(object sender, RibbonControlEventArgs e)
         {
@@ -1212,7 +1208,7 @@ namespace Xcelerator
         }
 
         /// <summary>
-        /// Runs CreateGrandChart and refreshes; enabled under the same Damn condition as the
+        /// Runs CreateGrandChart and refreshes; enabled under the same HasSubtotals condition as the
         /// subtotal chart.
         /// </summary>
         private void GrandTotalChart_Click(object sender, RibbonControlEventArgs e)
