@@ -90,7 +90,6 @@ namespace Xcelerator
         {
             Excel.Application thisApplication = Globals.ThisAddIn.Application;
             object missing = Type.Missing;
-            Excel.Workbook workbook;
             // Starts at 1, drops to 0 when Run throws, and is set back to 1 only after both add-in
             // files open successfully.
             int rc = 1;
@@ -118,22 +117,22 @@ namespace Xcelerator
             thisApplication.ScreenUpdating = true;
             // Reads value StartUpExcel with an empty first argument; the result is the folder that
             // both add-in paths are built from.
-            string sp = RegistryUtils.ReadRegKey("", "StartUpExcel");
+            string StartUpFolder = RegistryUtils.ReadRegKey("", "StartUpExcel");
             // For XLA "DPPICONVERT" this yields the folder value followed by "\DPPICONVERT.xla".
             // An empty folder value gives a path starting with a backslash.
-            StartXLA = sp + "\\" + XLA + ".xla";
+            StartXLA = StartUpFolder + "\\" + XLA + ".xla";
             if (rc == 0)
             {
                 try
                 {
                     // Workbooks.Open takes the file name plus 14 optional parameters, all passed
                     // as missing. Opening an .xla loads its macros into the Excel session.
-                    workbook = thisApplication.Workbooks.Open(StartXLA, missing, missing, missing, missing, missing,
+                    thisApplication.Workbooks.Open(StartXLA, missing, missing, missing, missing, missing,
                     missing, missing, missing, missing, missing, missing, missing, missing, missing);
                     // The second add-in name is fixed as ezpivot.xla in the same folder,
                     // independent of the XLA argument.
-                    EZPivotXLA = sp + "\\ezpivot.xla";
-                    workbook = thisApplication.Workbooks.Open(EZPivotXLA, missing, missing, missing, missing, missing,
+                    EZPivotXLA = StartUpFolder + "\\ezpivot.xla";
+                    thisApplication.Workbooks.Open(EZPivotXLA, missing, missing, missing, missing, missing,
                     missing, missing, missing, missing, missing, missing, missing, missing, missing);
                     // Reached only if both opens succeed. If the first open succeeds and the
                     // second throws, rc stays 0 even though the first add-in remains open.
